@@ -12,7 +12,7 @@ namespace ViewComponentApplication
         public void ConfigureServices(IServiceCollection services)
         {
             services.AddTransient<IAds, AdsRepository>();
-            services.AddMvc();
+            services.AddMvc(options => options.EnableEndpointRouting = false);
         }
 
         public void Configure(IApplicationBuilder app, IHostingEnvironment env)

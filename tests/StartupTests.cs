@@ -1,0 +1,22 @@
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
+
+namespace ViewComponentApplication.Tests
+{
+    public class StartupTests : IClassFixture<WebApplicationFactory<Startup>>
+    {
+        private readonly WebApplicationFactory<Startup> factory;
+        public StartupTests(WebApplicationFactory<Startup> factory)
+        {
+            this.factory = factory;
+        }
+
+        [Fact]
+        public async Task UnmatchedRequestGetsHelloWorld()
+        {
+            string body = await factory.CreateClient().GetStringAsync("/Home/Missing");
+            Assert.Equal("Hello World!", body);
+        }
+    }
+}
