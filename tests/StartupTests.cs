@@ -1,5 +1,7 @@
+using System.Net;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc.Testing;
+using ViewComponentApplication.Models;
 using Xunit;
 
 namespace ViewComponentApplication.Tests
@@ -10,6 +12,16 @@ namespace ViewComponentApplication.Tests
         public StartupTests(WebApplicationFactory<Startup> factory)
         {
             this.factory = factory;
+        }
+
+        [Fact]
+        public async Task HomePageShowsEveryAd()
+        {
+            string body = WebUtility.HtmlDecode(await factory.CreateClient().GetStringAsync("/"));
+            foreach (Ads ad in new AdsRepository().FillAds())
+            {
+                Assert.Contains($"{ad.Id}: {ad.Title} - {ad.Des}", body);
+            }
         }
 
         [Fact]
