@@ -11,12 +11,11 @@ namespace ViewComponentApplication.Models
     {
         public List<Ads> FillAds()
         {
-            List<Ads> p = new List<Ads>()
+            return new List<Ads>()
             {
                 new Ads(){Id=1001, Title="موبایل آیفون ایکس", Des="در حد نو و 2 ماه کارکرد"},
                 new Ads(){Id=1002, Title="لپ تاپ لنوو", Des="سری Ideapad z510 i7 8GB 1TB GT740"}
-            };           
-            return p;
+            };
         }
     }
 }
